@@ -5,6 +5,7 @@ public class PlayerController : MonoBehaviour {
 	public float speed;
 	public float jump;
 	private float myjump;
+	private bool jumpPressed;
 	private Rigidbody rb;
 	private Camera cam;
 	private float distToGround;
@@ -29,7 +30,9 @@ public class PlayerController : MonoBehaviour {
 		return Physics.Raycast(transform.position, -Vector3.up, distToGround + 0.1f);
 	}
 
-
+	void Update() {
+		jumpPressed |= Input.GetButtonDown ("Jump");
+	}
 
 	void FixedUpdate() {
 		myjump = 0;
@@ -39,13 +42,14 @@ public class PlayerController : MonoBehaviour {
 			Application.Quit();
 
 		float moveVertical = Input.GetAxis("Vertical");
-if (Input.GetButtonDown ("Jump") && isGrounded()) {
+if (jumpPressed && isGrounded()) {
 			Debug.Log ("JUMP");
 			myjump =  jump;
 			// Overwrites vertical velocity, so jump speed ignores any current fall.
 			rb.velocity = new Vector3 (rb.velocity.x, jump, rb.velocity.z);
 			Debug.Log ((rb.velocity.y));
 		} 
+		jumpPressed = false;
 
 		Vector3 force = Camera.main.transform.forward * movementSpeed * moveVertical;
 		rb.AddForce (force);
