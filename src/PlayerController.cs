@@ -47,7 +47,7 @@ if (jumpPressed && isGrounded()) {
 			myjump =  jump;
 			// Overwrites vertical velocity, so jump speed ignores any current fall.
 			rb.velocity = new Vector3 (rb.velocity.x, jump, rb.velocity.z);
-			Debug.Log ((rb.velocity.y));
+			Debug.Log (rb.velocity.y);
 		} 
 		jumpPressed = false;
 
