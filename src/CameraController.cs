@@ -16,8 +16,8 @@ public class CameraController : MonoBehaviour {
 		transform.position = player.transform.position;
 		transform.Translate (-offset.z*Vector3.back);
 		transform.Translate (offset.y*Vector3.up/2);
-		float mouseY = Input.GetAxis ("Horizontal");
-		transform.RotateAround (player.transform.position, Vector3.up, mouseY);
+		float turn = Input.GetAxis ("Horizontal");
+		transform.RotateAround (player.transform.position, Vector3.up, turn);
 	}
 
 
